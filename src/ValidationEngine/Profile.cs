@@ -1,4 +1,4 @@
-using Unity.Attributes;
+using Unity;
 
 namespace VELTATIA.TRS.Validation.Region.Thailand.V1_0.Logic.ValidationEngine
 {
