@@ -1,4 +1,6 @@
 // Stand-in for the host's shared libraries, which can't be had.
+using VELTATIA.TRS.Common.Core.Interface;
+
 namespace VELTATIA.TRS.Common.Core.Interface
 {
     public interface IMetadataVariable
@@ -8,7 +10,7 @@ namespace VELTATIA.TRS.Common.Core.Interface
 
 namespace VELTATIA.TRS.Common.Region.Core.Base.Logic
 {
-    public class MetadataVariable : VELTATIA.TRS.Common.Core.Interface.IMetadataVariable
+    public class MetadataVariable : IMetadataVariable
     {
     }
 }
@@ -26,7 +28,7 @@ namespace VELTATIA.TRS.Validation.Region.Base.Logic
     {
         public abstract string RegionDTDVersion { get; }
 
-        public abstract VELTATIA.TRS.Common.Core.Interface.IMetadataVariable MetadataVariable { get; }
+        public abstract IMetadataVariable MetadataVariable { get; }
 
         public abstract void Dispose();
     }

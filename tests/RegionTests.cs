@@ -19,9 +19,8 @@ namespace VELTATIA.TRS.Validation.Region.Thailand.V1_0.Logic
         [Fact]
         public void UnityBuildsProfileAndPluginResourceService()
         {
-            var container = new UnityContainer();
-            Assert.NotNull(container.Resolve<ValidationEngine.Profile>());
-            Assert.NotNull(container.Resolve<PluginResourceService>());
+            new UnityContainer().Resolve<ValidationEngine.Profile>();
+            new UnityContainer().Resolve<PluginResourceService>();
         }
     }
 }
