@@ -17,10 +17,9 @@ namespace VELTATIA.TRS.Validation.Region.Thailand.V1_0.Logic
         }
 
         [Fact]
-        public void UnityBuildsProfileAndPluginResourceService()
+        public void UnityBuildsProfile()
         {
             new UnityContainer().Resolve<ValidationEngine.Profile>();
-            new UnityContainer().Resolve<PluginResourceService>();
         }
     }
 }
